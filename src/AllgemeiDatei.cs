@@ -44,6 +44,34 @@ namespace BRARETIA.IO.ADTGEKID {
     /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.0.30319.34234")]
     [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true, Namespace = "http://www.gekid.de/namespace")]
+    public enum ADT_GEKIDPatientMeldungMeldeanlass {
+
+        /// <remarks/>
+        diagnose,
+
+        /// <remarks/>
+        behandlungsbeginn,
+
+        /// <remarks/>
+        behandlungsende,
+
+        /// <remarks/>
+        statusaenderung,
+
+        /// <remarks/>
+        statusmeldung,
+
+        /// <remarks/>
+        tod,
+
+        /// <remarks/>
+        histologie_zytologie,
+    }
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.0.30319.34234")]
+    [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://www.gekid.de/namespace")]
     public enum Allgemeiner_Leistungszustand_Typ {
 
