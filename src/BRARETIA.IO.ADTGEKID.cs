@@ -17,11 +17,11 @@ public class Modul_Mamma_Typ {
     
     private bool _Praetherapeutischer_MenopausenstatusSpecified;
     
-    public Hormonrezeptor_Typ _HormonrezeptorStatus_Oestrogen;
+    private Hormonrezeptor_Typ _HormonrezeptorStatus_Oestrogen;
     
     private bool _HormonrezeptorStatus_OestrogenSpecified;
     
-    public Hormonrezeptor_Typ _HormonrezeptorStatus_Progesteron;
+    private Hormonrezeptor_Typ _HormonrezeptorStatus_Progesteron;
     
     private bool _HormonrezeptorStatus_ProgesteronSpecified;
     
@@ -29,14 +29,14 @@ public class Modul_Mamma_Typ {
     
     private bool _Her2neuStatusSpecified;
     
-    public Modul_Mamma_TypPraeopDrahtmarkierung _PraeopDrahtmarkierung;
+    private Modul_Mamma_TypPraeopDrahtmarkierung _PraeopDrahtmarkierung;
 
     [System.Xml.Serialization.XmlIgnoreAttribute()]
     private bool _PraeopDrahtmarkierungSpecified;
 
     private Modul_Mamma_TypIntraopPraeparatkontrolle _IntraopPraeparatkontrolle;
     
-    public bool _IntraopPraeparatkontrolleSpecified;
+    private bool _IntraopPraeparatkontrolleSpecified;
     
     private string _TumorgroesseInvasiv;
     
