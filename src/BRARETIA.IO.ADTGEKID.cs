@@ -235,7 +235,7 @@ public class TNM_Typ {
     {
         get
         {
-            return Tools.DattetimeToDatumTyp(this.TNM_Datum, "dd.MM.yyyy");
+            return Tools.DatetimeToDatumTyp(this.TNM_Datum, "dd.MM.yyyy");
         }
         set
         {
@@ -434,7 +434,7 @@ public class Histologie_Typ {
     {
         get
         {
-            return Tools.DattetimeToDatumTyp(this.Tumor_Histologiedatum, "dd.MM.yyyy");
+            return Tools.DatetimeToDatumTyp(this.Tumor_Histologiedatum, "dd.MM.yyyy");
         }
         set
         {
@@ -728,7 +728,7 @@ public class ADT_GEKIDPatientPatienten_Stammdaten {
     {
         get
         {
-            return Tools.DattetimeToDatumTyp(this.Patienten_Geburtsdatum, "dd.MM.yyyy");
+            return Tools.DatetimeToDatumTyp(this.Patienten_Geburtsdatum, "dd.MM.yyyy");
         }
         set
         {
@@ -838,7 +838,7 @@ public class ADT_GEKIDPatientPatienten_StammdatenAdresse {
     {
         get
         {
-            return Tools.DattetimeToDatumTyp(this.Gueltig_von, "dd.MM.yyyy");
+            return Tools.DatetimeToDatumTyp(this.Gueltig_von, "dd.MM.yyyy");
         }
         set
         {
@@ -862,7 +862,7 @@ public class ADT_GEKIDPatientPatienten_StammdatenAdresse {
     {
         get
         {
-            return Tools.DattetimeToDatumTyp(this.Gueltig_bis, "dd.MM.yyyy");
+            return Tools.DatetimeToDatumTyp(this.Gueltig_bis, "dd.MM.yyyy");
         }
         set
         {
@@ -921,7 +921,7 @@ public class ADT_GEKIDPatientMeldung {
     {
         get
         {
-            return Tools.DattetimeToDatumTyp(this.Meldedatum, "dd.MM.yyyy");
+            return Tools.DatetimeToDatumTyp(this.Meldedatum, "dd.MM.yyyy");
         }
         set
         {
@@ -1127,7 +1127,7 @@ public class ADT_GEKIDPatientMeldungTumorzuordnung {
     {
         get
         {
-            return Tools.DattetimeToDatumTyp(this.Diagnosedatum, "dd.MM.yyyy");
+            return Tools.DatetimeToDatumTyp(this.Diagnosedatum, "dd.MM.yyyy");
         }
         set
         {

@@ -4,7 +4,7 @@ namespace BRARETIA.IO.ADTGEKID;
 
 public static class Tools {
 
-    public static string DattetimeToDatumTyp(System.DateTime datum, string format) {
+    public static string DatetimeToDatumTyp(System.DateTime datum, string format) {
         if (datum == default(System.DateTime)) {
             return null;
         }
