@@ -31,7 +31,6 @@ public class Modul_Mamma_Typ {
     
     private Modul_Mamma_TypPraeopDrahtmarkierung _PraeopDrahtmarkierung;
 
-    [System.Xml.Serialization.XmlIgnoreAttribute()]
     private bool _PraeopDrahtmarkierungSpecified;
 
     private Modul_Mamma_TypIntraopPraeparatkontrolle _IntraopPraeparatkontrolle;
